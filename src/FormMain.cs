@@ -175,7 +175,8 @@ namespace IFFY
                 }
                 FileList.Add(new FileInfo(file));
             }
-            foreach (string directory in Directory.GetDirectories(Root))
+            string Folder = Root;
+            foreach (string directory in Directory.GetDirectories(Folder))
             {
                 if (Application.OpenForms["FormProgress"] == null) { return Task.Delay(1); }
                 if (radioExcludeSystem.Checked)
@@ -184,8 +185,8 @@ namespace IFFY
                     // beneath it.
                     if (directory.Contains(@"C:\Windows")) { continue; }
                 }
-                // Root is overwritten as the walk descends, so after a search it holds the last
-                // folder visited. Every caller sets Root again before searching.
+                // Root is set to each subfolder for the recursive call and put back after it, so
+                // the walk leaves Root as its caller set it.
                 Root = directory;
                 // A folder that cannot be read throws here. Swallowing the exception skips that
                 // branch and lets the walk go on with its siblings.
@@ -194,6 +195,7 @@ namespace IFFY
                     FileSearcher();
                 }
                 catch { }
+                Root = Folder;
             }
             return Task.Delay(1);
         }
@@ -216,16 +218,21 @@ namespace IFFY
             FirstPass = true;
             FileList = new List<FileInfo>();
             // The order decides the search root: the skip-basic folder first, then the chosen
-            // folder, then the chosen drive, and otherwise every ready drive.
+            // folder, then the chosen drive, and otherwise every ready drive. The folder answer is
+            // read from its radio button, because the open progress dialog disables this form and
+            // with it textLocation.Enabled.
             if (groupSkipBasic.Visible)
             {
                 Root = textRootSkip.Text;
                 await FileSearcher();
             }
-            else if (textLocation.Enabled)
+            else if (radioLocationYes.Checked)
             {
+                // Root goes back to the chosen drive's root, which the folder checks read.
+                string DriveRoot = Root;
                 Root = textLocation.Text;
                 await FileSearcher();
+                Root = DriveRoot;
             }
             else if (comboDrive.SelectedIndex != 0)
             {
@@ -245,9 +252,11 @@ namespace IFFY
             }
             // A second, wider pass is offered only when a specific folder gave no results on the
             // first pass.
-            if (FileList.Count < 1 && textLocation.Enabled && FirstPass)
+            if (FileList.Count < 1 && radioLocationYes.Checked && FirstPass)
             {
-                if (Application.OpenForms["FormProgress"] != null) { Invoke(new ProgressDelegate(Application.OpenForms["FormProgress"].Close)); }
+                // Close is invoked on the progress dialog's own thread, so the dialog has closed
+                // before the next dialog opens.
+                if (Application.OpenForms["FormProgress"] != null) { Application.OpenForms["FormProgress"].Invoke(new ProgressDelegate(Application.OpenForms["FormProgress"].Close)); }
                 DialogResult Ask = MessageBox.Show(Properties.Resources.textNoResAsk, Properties.Resources.titleNoResAsk, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (Ask == DialogResult.Yes)
                 {
@@ -267,7 +276,7 @@ namespace IFFY
                     }
                     await FileSearcher();
                 }
-                if (Application.OpenForms["FormProgress"] != null) { Invoke(new ProgressDelegate(Application.OpenForms["FormProgress"].Close)); }
+                if (Application.OpenForms["FormProgress"] != null) { Application.OpenForms["FormProgress"].Invoke(new ProgressDelegate(Application.OpenForms["FormProgress"].Close)); }
                 // Declining the wider search ends here without opening the results window.
                 if (Ask == DialogResult.No) { Opacity = 1; return; }
             }
@@ -278,11 +287,11 @@ namespace IFFY
                 foreach (DataGridView resultsGrid in FormResults.Controls.Find("dataGridResults", true))
                 {
                     // The size is shown in KB to two places. For example, 1536 bytes gives "1.5
-                    // KB". Because the format has no forced digits, a zero-byte file gives " KB".
-                    resultsGrid.Rows.Add(File.Name,File.DirectoryName,Math.Round(double.Parse(File.Length.ToString()) / 1024, 2).ToString("###,###.##") + " KB", File.LastWriteTime.ToShortDateString() + " " + File.LastWriteTime.ToShortTimeString(), File.LastAccessTime.ToShortDateString() + " " + File.LastAccessTime.ToShortTimeString(), File.CreationTime.ToShortDateString() + " " + File.CreationTime.ToShortTimeString());
+                    // KB", and a zero-byte file gives "0 KB".
+                    resultsGrid.Rows.Add(File.Name,File.DirectoryName,Math.Round(double.Parse(File.Length.ToString()) / 1024, 2).ToString("###,##0.##") + " KB", File.LastWriteTime.ToShortDateString() + " " + File.LastWriteTime.ToShortTimeString(), File.LastAccessTime.ToShortDateString() + " " + File.LastAccessTime.ToShortTimeString(), File.CreationTime.ToShortDateString() + " " + File.CreationTime.ToShortTimeString());
                 }
             }
-            if (Application.OpenForms["FormProgress"] != null) { Invoke(new ProgressDelegate(Application.OpenForms["FormProgress"].Close)); }
+            if (Application.OpenForms["FormProgress"] != null) { Application.OpenForms["FormProgress"].Invoke(new ProgressDelegate(Application.OpenForms["FormProgress"].Close)); }
             Opacity = 1;
             if (FileList.Count < 1)
             {

@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -10,13 +11,6 @@ namespace IFFY.Tests
 {
     public class FormMainTests : SettingsReset
     {
-        static string NewFolder()
-        {
-            string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(Folder);
-            return Folder;
-        }
-
         [Fact]
         public void StartOpensTheCaptionedMainWindowInTheSavedLanguage()
         {
@@ -69,7 +63,7 @@ namespace IFFY.Tests
             Assert.False(UI.Get<GroupBox>(Main, "groupKeyword").Visible);
             UI.Get<RadioButton>(Main, "radioLocationYes").Checked = true;
             Assert.True(Location.Enabled && UI.Get<Button>(Main, "buttonBrowseLocation").Enabled);
-            string Folder = NewFolder();
+            string Folder = UI.NewFolder();
             string FileInIt = Path.Combine(Folder, "notes.txt");
             File.WriteAllText(FileInIt, "");
             UI.Drop(Location, FileInIt);
@@ -96,7 +90,11 @@ namespace IFFY.Tests
             FormMain Main = UI.Open();
             UI.Get<ComboBox>(Main, "comboDrive").SelectedIndex = 1;
             var Location = UI.Get<TextBox>(Main, "textLocation");
-            var Captions = UI.Answering(DialogResult.OK, () => UI.Drop(Location, Path.GetTempPath(), NewFolder()));
+            var Captions = UI.Run(Main, DialogResult.OK, () =>
+            {
+                UI.Drop(Location, Path.GetTempPath(), UI.NewFolder());
+                return Task.FromResult(0);
+            });
             Assert.Equal(new[] { UI.Resource("titleDrop") }, Captions);
             Assert.Equal("", Location.Text);
             Assert.False(UI.Get<GroupBox>(Main, "groupKeyword").Visible);
@@ -155,7 +153,7 @@ namespace IFFY.Tests
             string Before = Environment.CurrentDirectory;
             try
             {
-                Environment.CurrentDirectory = NewFolder();
+                Environment.CurrentDirectory = UI.NewFolder();
                 var Language = UI.Get<ToolStripMenuItem>(UI.Open(), "languageToolStripMenuItem");
                 Assert.False(Language.Enabled);
                 Assert.StartsWith("Language support not available", Language.ToolTipText);
