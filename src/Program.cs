@@ -17,6 +17,14 @@ namespace IFFY
             Thread.CurrentThread.CurrentUICulture = CultureInfo.CreateSpecificCulture(Properties.Settings.Default.Language);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            if (Properties.Settings.Default.ShowSplash)
+            {
+                new FormSplash().ShowDialog();
+            }
+            if (Properties.Settings.Default.ShowWelcome)
+            {
+                MessageBox.Show(Properties.Resources.textWelcome, Properties.Resources.titleWelcome, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
             Application.Run(new FormMain());
         }
     }

@@ -12,37 +12,23 @@ namespace IFFY.Tests
     public class FormMainTests : SettingsReset
     {
         [Fact]
-        public void StartOpensTheCaptionedMainWindowInTheSavedLanguage()
+        public void StartShowsSplashWelcomeAndTheCaptionedMainWindowInTheSavedLanguage()
         {
             UI.Settings["Language"] = "fr";
-            CultureInfo Before = Thread.CurrentThread.CurrentUICulture;
             CultureInfo Used = null;
             string[] Texts = null;
             object FirstDrive = null;
             bool[] Shown = null;
-            var Timer = new System.Windows.Forms.Timer { Interval = 200 };
-            Timer.Tick += (s, e) =>
+            var Seen = UI.Start(Main =>
             {
-                var Main = (FormMain)Application.OpenForms["FormMain"];
-                if (Main == null) { return; }
-                Timer.Stop();
                 Used = Thread.CurrentThread.CurrentUICulture;
                 Texts = Main.MainMenuStrip.Items.Cast<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.Cast<ToolStripItem>().Concat(new[] { m }))
                     .Concat(UI.Get<ToolStripMenuItem>(Main, "languageToolStripMenuItem").DropDownItems.Cast<ToolStripItem>())
                     .Select(i => i.Text).Concat(new[] { Main.Text, UI.Get<GroupBox>(Main, "groupDrive").Text, UI.Get<Button>(Main, "buttonFind").Text }).ToArray();
                 FirstDrive = UI.Get<ComboBox>(Main, "comboDrive").Items[0];
                 Shown = new[] { UI.Get<GroupBox>(Main, "groupLocation").Visible, UI.Get<GroupBox>(Main, "groupKeyword").Visible, UI.Get<Button>(Main, "buttonFind").Enabled };
-                Main.Close();
-            };
-            Timer.Start();
-            try
-            {
-                UI.Call(null, typeof(FormMain).Assembly.GetType("IFFY.Program"), "Main");
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentUICulture = Before;
-            }
+            });
+            Assert.Equal(new[] { "FormSplash", UI.Resource("titleWelcome"), "FormMain" }, Seen);
             Assert.Equal("fr-FR", Used.Name);
             Assert.Equal(26, Texts.Length);
             Assert.DoesNotContain(Texts, t => string.IsNullOrEmpty(t));
@@ -133,7 +119,7 @@ namespace IFFY.Tests
         }
 
         [Fact]
-        public void SplashAndWelcomeChoicesAreSaved()
+        public void SplashAndWelcomeChoicesAreSavedAndDecideTheNextStart()
         {
             FormMain Main = UI.Open();
             UI.Get<ToolStripMenuItem>(Main, "showSplashScreenToolStripMenuItem").PerformClick();
@@ -142,9 +128,10 @@ namespace IFFY.Tests
             UI.Settings.Reload();
             Assert.False((bool)UI.Settings["ShowSplash"]);
             Assert.False((bool)UI.Settings["ShowWelcome"]);
-            FormMain Next = UI.Open();
-            Assert.False(UI.Get<ToolStripMenuItem>(Next, "showSplashScreenToolStripMenuItem").Checked);
-            Assert.False(UI.Get<ToolStripMenuItem>(Next, "showWelcomeScreenToolStripMenuItem").Checked);
+            bool[] Checked = null;
+            var Seen = UI.Start(Next => Checked = new[] { UI.Get<ToolStripMenuItem>(Next, "showSplashScreenToolStripMenuItem").Checked, UI.Get<ToolStripMenuItem>(Next, "showWelcomeScreenToolStripMenuItem").Checked });
+            Assert.Equal(new[] { "FormMain" }, Seen);
+            Assert.Equal(new[] { false, false }, Checked);
         }
 
         [Fact]

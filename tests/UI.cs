@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -56,6 +57,38 @@ namespace IFFY.Tests
             Main.Show();
             Application.DoEvents();
             return Main;
+        }
+
+        /// <summary>
+        /// Starts the program through Program.Main, answers its message boxes, hands the main
+        /// window to the check and closes it; returns the windows seen, in order (message boxes by
+        /// caption).
+        /// </summary>
+        internal static List<string> Start(Action<FormMain> Check)
+        {
+            var Seen = new List<string>();
+            CultureInfo Before = Thread.CurrentThread.CurrentUICulture;
+            var Timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Timer.Tick += (s, e) =>
+            {
+                foreach (Form Open in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    bool Box = Open.GetType().Name == "MessageBoxForm";
+                    string Name = Box ? Open.Text : Open.Name;
+                    if (!Seen.Contains(Name)) { Seen.Add(Name); }
+                    if (Box) { Open.DialogResult = DialogResult.OK; }
+                    if (Name == "FormMain")
+                    {
+                        Timer.Stop();
+                        Check((FormMain)Open);
+                        Open.Close();
+                    }
+                }
+            };
+            Timer.Start();
+            try { Call(null, typeof(FormMain).Assembly.GetType("IFFY.Program"), "Main"); }
+            finally { Thread.CurrentThread.CurrentUICulture = Before; }
+            return Seen;
         }
 
         /// <summary>

@@ -137,6 +137,12 @@ namespace IFFY.Properties {
             }
         }
         
+        internal static string textWelcome {
+            get {
+                return ResourceManager.GetString("textWelcome", resourceCulture);
+            }
+        }
+        
         internal static string titleBGOp {
             get {
                 return ResourceManager.GetString("titleBGOp", resourceCulture);
@@ -194,6 +200,12 @@ namespace IFFY.Properties {
         internal static string titleUpToDate {
             get {
                 return ResourceManager.GetString("titleUpToDate", resourceCulture);
+            }
+        }
+        
+        internal static string titleWelcome {
+            get {
+                return ResourceManager.GetString("titleWelcome", resourceCulture);
             }
         }
     }
