@@ -38,7 +38,7 @@ namespace IFFY
                 {
                     // Reaching the server first makes an unreachable host fail into the catch
                     // before any download starts.
-                    Request.GetResponse();
+                    Request.GetResponse().Close();
                     Webber.DownloadFile("http://updates.example/Downloads/IFFY.exe", Path.GetTempPath() + "\\IFFY.exe");
                     Version v = Version.Parse(Application.ProductVersion);
                     // Only a strictly newer product version in the downloaded file offers the
@@ -149,8 +149,12 @@ namespace IFFY
             Keyword = "*" + Keyword + "*";
             Keyword = Keyword.Replace(" ", "*");
             // Only the current folder is listed here. Subfolders are covered by the recursive call
-            // below.
-            foreach (string file in Directory.GetFiles(Root, Keyword, SearchOption.TopDirectoryOnly))
+            // below. A folder that cannot be read, the one the search starts from included, gives
+            // no files.
+            string[] Files;
+            try { Files = Directory.GetFiles(Root, Keyword, SearchOption.TopDirectoryOnly); }
+            catch { return Task.Delay(1); }
+            foreach (string file in Files)
             {
                 // A closed progress dialog is the cancel signal. The search stops at once and
                 // keeps the matches found so far.
@@ -158,20 +162,21 @@ namespace IFFY
                 FileInfo fi = new FileInfo(file);
                 if (radioTypeExt.Checked)
                 {
-                    // This is a substring test against Ext, not equality, so with Ext ".html" a
-                    // file ending ".htm" also passes.
-                    if (!Ext.Contains(fi.Extension)) { continue; }
+                    // The extension must equal Ext in any case, so ".TXT" passes for "txt" and
+                    // ".htm" does not pass for "html".
+                    if (!Ext.Equals(fi.Extension, StringComparison.OrdinalIgnoreCase)) { continue; }
                 }
                 if (radioTypeExt.Checked)
                 {
-                    // An empty extension is a substring of every string, so the check above would
-                    // let files without an extension through. This check drops them.
+                    // Files without an extension are dropped.
                     if (fi.Extension == "") { continue; }
                 }
                 if (radioLastWrittenYes.Checked)
                 {
-                    if (fi.LastWriteTime < dateLastWritten1.Value) { continue; }
-                    if (fi.LastWriteTime > dateLastWritten2.Value) { continue; }
+                    // The range takes in the whole of its first and last day, whatever time of day
+                    // the pickers hold.
+                    if (fi.LastWriteTime < dateLastWritten1.Value.Date) { continue; }
+                    if (fi.LastWriteTime.Date > dateLastWritten2.Value.Date) { continue; }
                 }
                 FileList.Add(new FileInfo(file));
             }
@@ -188,8 +193,8 @@ namespace IFFY
                 // Root is set to each subfolder for the recursive call and put back after it, so
                 // the walk leaves Root as its caller set it.
                 Root = directory;
-                // A folder that cannot be read throws here. Swallowing the exception skips that
-                // branch and lets the walk go on with its siblings.
+                // A folder whose subfolders cannot be listed throws here. Swallowing the exception
+                // skips that branch and lets the walk go on with its siblings.
                 try
                 {
                     FileSearcher();
@@ -346,6 +351,8 @@ namespace IFFY
             // for the current job to end.
             if (!Worker.IsBusy)
             {
+                // A request aborted by an earlier timeout cannot be sent again.
+                Request = WebRequest.Create(Request.RequestUri);
                 Worker.RunWorkerAsync("CheckforUpdates");
                 labelStatus.Text = Properties.Resources.strChecking;
             }

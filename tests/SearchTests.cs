@@ -167,7 +167,7 @@ namespace IFFY.Tests
         [Fact]
         public void FileTypeDateAndSystemFolderOptionsNarrowTheWalk()
         {
-            File.SetLastWriteTime(Make("a.txt"), new DateTime(2020, 6, 1));
+            File.SetLastWriteTime(Make("a.txt"), new DateTime(2020, 6, 1, 18, 0, 0));
             File.SetLastWriteTime(Make("b.doc"), new DateTime(2020, 6, 1));
             File.SetLastWriteTime(Make("c"), new DateTime(2020, 6, 1));
             File.SetLastWriteTime(Make("d.txt"), new DateTime(2021, 6, 1));
@@ -180,11 +180,19 @@ namespace IFFY.Tests
             UI.Get<RadioButton>(Main, "radioTypeExt").Checked = true;
             UI.Get<TextBox>(Main, "textExt").Text = "txt";
             Assert.Equal(new[] { "a.txt", "d.txt", "e.txt" }, Walk(Main, Folder));
+            UI.Get<TextBox>(Main, "textExt").Text = "DOC";
+            Assert.Equal(new[] { "b.doc" }, Walk(Main, Folder));
+            UI.Get<TextBox>(Main, "textExt").Text = "docx";
+            Assert.Empty(Walk(Main, Folder));
             UI.Get<RadioButton>(Main, "radioTypeDontKnow").Checked = true;
             UI.Get<RadioButton>(Main, "radioExcludeSystem").Checked = true;
             UI.Get<RadioButton>(Main, "radioLastWrittenYes").Checked = true;
             UI.Get<DateTimePicker>(Main, "dateLastWritten1").Value = new DateTime(2020, 1, 1);
             UI.Get<DateTimePicker>(Main, "dateLastWritten2").Value = new DateTime(2020, 12, 31);
+            Assert.Equal(new[] { "a.txt", "b.doc", "c" }, Walk(Main, Folder));
+            // Pickers hold a time of day too; the first and last day count whole.
+            UI.Get<DateTimePicker>(Main, "dateLastWritten1").Value = new DateTime(2020, 6, 1, 12, 0, 0);
+            UI.Get<DateTimePicker>(Main, "dateLastWritten2").Value = new DateTime(2020, 6, 1, 12, 0, 0);
             Assert.Equal(new[] { "a.txt", "b.doc", "c" }, Walk(Main, Folder));
         }
 
@@ -200,6 +208,8 @@ namespace IFFY.Tests
             UI.Get<TextBox>(Main, "textKeyword").Text = "found";
             Assert.Equal(new[] { "found.txt", "found.txt" }, Walk(Main, Folder));
             Assert.Equal(Folder, UI.Get<string>(Main, "Root"));
+            // So is the folder the search starts from.
+            Assert.Empty(Walk(Main, Deep));
         }
     }
 }
