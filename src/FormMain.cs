@@ -293,7 +293,7 @@ namespace IFFY
                 {
                     // The size is shown in KB to two places. For example, 1536 bytes gives "1.5
                     // KB", and a zero-byte file gives "0 KB".
-                    resultsGrid.Rows.Add(File.Name,File.DirectoryName,Math.Round(double.Parse(File.Length.ToString()) / 1024, 2).ToString("###,##0.##") + " KB", File.LastWriteTime.ToShortDateString() + " " + File.LastWriteTime.ToShortTimeString(), File.LastAccessTime.ToShortDateString() + " " + File.LastAccessTime.ToShortTimeString(), File.CreationTime.ToShortDateString() + " " + File.CreationTime.ToShortTimeString());
+                    resultsGrid.Rows.Add(File.Name,File.DirectoryName,Math.Round(File.Length / 1024d, 2).ToString("###,##0.##") + " KB", File.LastWriteTime.ToShortDateString() + " " + File.LastWriteTime.ToShortTimeString(), File.LastAccessTime.ToShortDateString() + " " + File.LastAccessTime.ToShortTimeString(), File.CreationTime.ToShortDateString() + " " + File.CreationTime.ToShortTimeString());
                 }
             }
             if (Application.OpenForms["FormProgress"] != null) { Application.OpenForms["FormProgress"].Invoke(new ProgressDelegate(Application.OpenForms["FormProgress"].Close)); }
